@@ -1,0 +1,153 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace SelneLin;
+
+[DesignerGenerated]
+public partial class LoginForm1 : Form
+{
+    [AccessedThroughProperty("UsernameLabel")]
+    private Label _UsernameLabel;
+
+    [AccessedThroughProperty("PasswordLabel")]
+    private Label _PasswordLabel;
+
+    [AccessedThroughProperty("PasswordTextBox")]
+    private TextBox _PasswordTextBox;
+
+    [AccessedThroughProperty("OK")]
+    private Button _OK;
+
+    [AccessedThroughProperty("Cancel")]
+    private Button _Cancel;
+
+    internal virtual Label UsernameLabel
+    {
+        [DebuggerNonUserCode()]
+        get
+        {
+            return _UsernameLabel;
+        }
+        [DebuggerNonUserCode()]
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _UsernameLabel = value;
+        }
+    }
+
+    internal virtual Label PasswordLabel
+    {
+        [DebuggerNonUserCode()]
+        get
+        {
+            return _PasswordLabel;
+        }
+        [DebuggerNonUserCode()]
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler obj = PasswordLabel_Click;
+            if (_PasswordLabel != null)
+            {
+                _PasswordLabel.Click -= obj;
+            }
+
+            _PasswordLabel = value;
+            if (_PasswordLabel != null)
+            {
+                _PasswordLabel.Click += obj;
+            }
+        }
+    }
+
+    internal virtual TextBox PasswordTextBox
+    {
+        [DebuggerNonUserCode()]
+        get
+        {
+            return _PasswordTextBox;
+        }
+        [DebuggerNonUserCode()]
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _PasswordTextBox = value;
+        }
+    }
+
+    internal virtual Button OK
+    {
+        [DebuggerNonUserCode()]
+        get
+        {
+            return _OK;
+        }
+        [DebuggerNonUserCode()]
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler obj = OK_Click;
+            if (_OK != null)
+            {
+                _OK.Click -= obj;
+            }
+
+            _OK = value;
+            if (_OK != null)
+            {
+                _OK.Click += obj;
+            }
+        }
+    }
+
+    internal virtual Button Cancel
+    {
+        [DebuggerNonUserCode()]
+        get
+        {
+            return _Cancel;
+        }
+        [DebuggerNonUserCode()]
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            EventHandler obj = Cancel_Click;
+            if (_Cancel != null)
+            {
+                _Cancel.Click -= obj;
+            }
+
+            _Cancel = value;
+            if (_Cancel != null)
+            {
+                _Cancel.Click += obj;
+            }
+        }
+    }
+
+    private IContainer components;
+
+    [AccessedThroughProperty("ComboBox1")]
+    private ComboBox _ComboBox1;
+
+    internal virtual ComboBox ComboBox1
+    {
+        [DebuggerNonUserCode()]
+        get
+        {
+            return _ComboBox1;
+        }
+        [DebuggerNonUserCode()]
+        [MethodImpl(MethodImplOptions.Synchronized)]
+        set
+        {
+            _ComboBox1 = value;
+        }
+    }
+}
