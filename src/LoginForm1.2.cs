@@ -13,6 +13,7 @@ namespace SelneLin
             {
                 if (Operators.CompareString(PasswordTextBox.Text, "USER1_PASSWORD_PLACEHOLDER", false) == 0)
                 {
+                    DialogResult = DialogResult.OK;
                     Close();
                 }
                 else
@@ -22,6 +23,7 @@ namespace SelneLin
             }
             else if (Operators.CompareString(PasswordTextBox.Text, "USER2_PASSWORD_PLACEHOLDER", false) == 0)
             {
+                DialogResult = DialogResult.OK;
                 Close();
             }
             else

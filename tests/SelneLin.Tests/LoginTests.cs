@@ -83,6 +83,7 @@ namespace SelneLin.Tests
         {
             SignIn("User1", User1Password);
             Assert.True(ProgramEnds());
+            Assert.Equal(DialogResult.OK, form.DialogResult);
         }
 
         [Fact]
@@ -90,6 +91,7 @@ namespace SelneLin.Tests
         {
             SignIn("User2", User2Password);
             Assert.True(ProgramEnds());
+            Assert.Equal(DialogResult.OK, form.DialogResult);
         }
 
         [Theory]
