@@ -133,21 +133,21 @@ public partial class LoginForm1 : Form
 
     private IContainer components;
 
-    [AccessedThroughProperty("ComboBox1")]
-    private ComboBox _ComboBox1;
+    [AccessedThroughProperty("UsernameComboBox")]
+    private ComboBox _UsernameComboBox;
 
-    internal virtual ComboBox ComboBox1
+    internal virtual ComboBox UsernameComboBox
     {
         [DebuggerNonUserCode()]
         get
         {
-            return _ComboBox1;
+            return _UsernameComboBox;
         }
         [DebuggerNonUserCode()]
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            _ComboBox1 = value;
+            _UsernameComboBox = value;
         }
     }
 }

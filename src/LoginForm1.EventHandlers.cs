@@ -9,7 +9,7 @@ namespace SelneLin
     {
         private void OK_Click(object sender, EventArgs e)
         {
-            if (Operators.ConditionalCompareObjectEqual(ComboBox1.SelectedItem, "User1", false))
+            if (Operators.ConditionalCompareObjectEqual(UsernameComboBox.SelectedItem, "User1", false))
             {
                 if (Operators.CompareString(PasswordTextBox.Text, "USER1_PASSWORD_PLACEHOLDER", false) == 0)
                 {

@@ -33,7 +33,7 @@ namespace SelneLin
             this.PasswordTextBox = new System.Windows.Forms.TextBox();
             this.OK = new System.Windows.Forms.Button();
             this.Cancel = new System.Windows.Forms.Button();
-            this.ComboBox1 = new System.Windows.Forms.ComboBox();
+            this.UsernameComboBox = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
             //
             // UsernameLabel
@@ -80,17 +80,17 @@ namespace SelneLin
             this.Cancel.TabIndex = 5;
             this.Cancel.Text = "&Cancel";
             //
-            // ComboBox1
+            // UsernameComboBox
             //
-            this.ComboBox1.FormattingEnabled = true;
-            this.ComboBox1.Items.AddRange(new object[] {
+            this.UsernameComboBox.FormattingEnabled = true;
+            this.UsernameComboBox.Items.AddRange(new object[] {
             "User1",
             "User2"});
-            this.ComboBox1.Location = new System.Drawing.Point(15, 45);
-            this.ComboBox1.Name = "ComboBox1";
-            this.ComboBox1.Size = new System.Drawing.Size(121, 21);
-            this.ComboBox1.TabIndex = 6;
-            this.ComboBox1.Text = "User";
+            this.UsernameComboBox.Location = new System.Drawing.Point(15, 45);
+            this.UsernameComboBox.Name = "UsernameComboBox";
+            this.UsernameComboBox.Size = new System.Drawing.Size(121, 21);
+            this.UsernameComboBox.TabIndex = 6;
+            this.UsernameComboBox.Text = "User";
             // 
             // LoginForm1
             // 
@@ -100,7 +100,7 @@ namespace SelneLin
             this.AutoSize = true;
             this.CancelButton = this.Cancel;
             this.ClientSize = new System.Drawing.Size(250, 192);
-            this.Controls.Add(this.ComboBox1);
+            this.Controls.Add(this.UsernameComboBox);
             this.Controls.Add(this.Cancel);
             this.Controls.Add(this.OK);
             this.Controls.Add(this.PasswordTextBox);

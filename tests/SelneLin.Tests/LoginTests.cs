@@ -58,7 +58,7 @@ namespace SelneLin.Tests
         {
             form.BeginInvoke((Action)(() =>
             {
-                form.ComboBox1.SelectedItem = user;
+                form.UsernameComboBox.SelectedItem = user;
                 form.PasswordTextBox.Text = password;
                 form.OK.PerformClick();
             }));
@@ -71,7 +71,7 @@ namespace SelneLin.Tests
         {
             Assert.Same(form, form.Invoke((Func<Form>)(() => MyProject.Forms.LoginForm1)));
             Assert.Equal("SelneLin", form.Text);
-            Assert.Equal(new object[] { "User1", "User2" }, form.ComboBox1.Items.Cast<object>());
+            Assert.Equal(new object[] { "User1", "User2" }, form.UsernameComboBox.Items.Cast<object>());
             Assert.True(form.PasswordTextBox.UseSystemPasswordChar);
 
             form.BeginInvoke((Action)form.Close);
