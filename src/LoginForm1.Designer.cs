@@ -52,16 +52,16 @@ public partial class LoginForm1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler obj = PasswordLabel_Click;
+            EventHandler handler = PasswordLabel_Click;
             if (_PasswordLabel != null)
             {
-                _PasswordLabel.Click -= obj;
+                _PasswordLabel.Click -= handler;
             }
 
             _PasswordLabel = value;
             if (_PasswordLabel != null)
             {
-                _PasswordLabel.Click += obj;
+                _PasswordLabel.Click += handler;
             }
         }
     }
@@ -92,16 +92,16 @@ public partial class LoginForm1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler obj = OK_Click;
+            EventHandler handler = OK_Click;
             if (_OK != null)
             {
-                _OK.Click -= obj;
+                _OK.Click -= handler;
             }
 
             _OK = value;
             if (_OK != null)
             {
-                _OK.Click += obj;
+                _OK.Click += handler;
             }
         }
     }
@@ -117,16 +117,16 @@ public partial class LoginForm1 : Form
         [MethodImpl(MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler obj = Cancel_Click;
+            EventHandler handler = Cancel_Click;
             if (_Cancel != null)
             {
-                _Cancel.Click -= obj;
+                _Cancel.Click -= handler;
             }
 
             _Cancel = value;
             if (_Cancel != null)
             {
-                _Cancel.Click += obj;
+                _Cancel.Click += handler;
             }
         }
     }
